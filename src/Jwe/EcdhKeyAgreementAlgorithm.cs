@@ -57,7 +57,7 @@ namespace Org.Jose4j.Jwe {
         protected EcdhKeyAgreementAlgorithm (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [Register (".ctor", "()V", "")]
-        public EcdhKeyAgreementAlgorithm () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EcdhKeyAgreementAlgorithm () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If activation has already bound this object to an existing Java instance, no second
             // Java object is created.

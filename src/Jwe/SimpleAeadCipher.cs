@@ -507,7 +507,7 @@ namespace Org.Jose4j.Jwe {
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='org.jose4j.jwe']/class[@name='SimpleAeadCipher.CipherOutput']/constructor[@name='SimpleAeadCipher.CipherOutput' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public CipherOutput () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe CipherOutput () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// The same guard as the outer constructor. It skips Java allocation when a
 				// subclass or the runtime has already bound a peer.

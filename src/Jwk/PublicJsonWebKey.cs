@@ -53,7 +53,7 @@ namespace Org.Jose4j.Jwk {
 			get {
 				// The field id is the Java field name and its type descriptor joined by a dot.
 				// This reads the field directly, so no Java getter runs.
-				global::Android.Runtime.JniObjectReference _ret = _members.InstanceFields.GetObjectValue ("jcaProvider.Ljava/lang/String;", this);
+				global::Java.Interop.JniObjectReference _ret = _members.InstanceFields.GetObjectValue ("jcaProvider.Ljava/lang/String;", this);
 				return JNIEnv.GetString (_ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {

@@ -216,7 +216,7 @@ namespace Org.Jose4j.Jwt.Consumer {
 				__args [0] = new JniArgumentValue (native_message);
 				// A null detail is passed as a null Java reference.
 				__args [1] = new JniArgumentValue (((global::Java.Lang.Object?) detail)?.Handle ?? IntPtr.Zero);
-				__args [2] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [2] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 				__args [3] = new JniArgumentValue (jwtContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) jwtContext).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Lorg/jose4j/jwt/consumer/ErrorCodeValidator$Error;Ljava/lang/Throwable;Lorg/jose4j/jwt/consumer/JwtContext;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

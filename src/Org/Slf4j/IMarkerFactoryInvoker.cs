@@ -1,0 +1,103 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Slf4j {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='org.slf4j']/interface[@name='IMarkerFactory']"
+	[global::Android.Runtime.Register ("org/slf4j/IMarkerFactory", DoNotGenerateAcw=true)]
+	internal class IMarkerFactoryInvoker : global::Java.Lang.Object, global::Org.Slf4j.IMarkerFactory {
+		/// <summary>
+		/// Invoker that wraps any Java object implementing org.slf4j.IMarkerFactory when no managed
+		/// class is registered for it.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/slf4j/IMarkerFactory", typeof (IMarkerFactoryInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Org.Slf4j.IMarkerFactory? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Org.Slf4j.IMarkerFactory> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+				            JNIEnv.GetClassNameFromInstance (handle), "org.slf4j.IMarkerFactory"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		/// <summary>
+		/// Method ids below are looked up on the object's own class, held here as a global
+		/// reference because the local one is only valid for the current JNI frame.
+		/// </summary>
+		public IMarkerFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_getMarker_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetGetMarker_Ljava_lang_String_Handler ()
+		{
+			if (cb_getMarker_Ljava_lang_String_ == null)
+				cb_getMarker_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_GetMarker_Ljava_lang_String_);
+			return cb_getMarker_Ljava_lang_String_;
+		}
+
+		static IntPtr n_GetMarker_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Org.Slf4j.IMarkerFactory __this = global::Java.Lang.Object.GetObject<global::Org.Slf4j.IMarkerFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.GetMarker (p0));
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getMarker_Ljava_lang_String_;
+		public unsafe global::Org.Slf4j.IMarker? GetMarker (string? p0)
+		{
+			if (id_getMarker_Ljava_lang_String_ == IntPtr.Zero)
+				id_getMarker_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getMarker", "(Ljava/lang/String;)Lorg/slf4j/Marker;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return global::Java.Lang.Object.GetObject<global::Org.Slf4j.IMarker> (JNIEnv.CallObjectMethod (Handle, id_getMarker_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+	}
+}
