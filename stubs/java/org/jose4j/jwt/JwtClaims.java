@@ -238,7 +238,7 @@ public class JwtClaims {
     }
 
     public void setClaim(String claimName, Object value) {
-        claimsMap.put(claimName, value);
+        claimsMap.put(claimName, value instanceof NumericDate ? Long.valueOf(((NumericDate) value).getValue()) : value);
     }
 
     public void setStringClaim(String claimName, String value) {

@@ -88,7 +88,7 @@ public class JwtConsumer {
         JwtClaims claims = null;
         while (claims == null) {
             JsonWebStructure jose = parseJose(working, partial);
-            List<JsonWebStructure> outer = Collections.unmodifiableList(new ArrayList<>(joseObjects));
+            List<JsonWebStructure> outer = outermostFirst(joseObjects);
             String payload = jose instanceof JsonWebEncryption
                     ? decrypt((JsonWebEncryption) jose, outer, partial)
                     : ((JsonWebSignature) jose).getUnverifiedPayload();
@@ -109,6 +109,13 @@ public class JwtConsumer {
             }
         }
         return new JwtContext(jwt, claims, Collections.unmodifiableList(joseObjects));
+    }
+
+    // Resolvers and customizers get the enclosing layers outermost first (the context lists them innermost first).
+    private static List<JsonWebStructure> outermostFirst(List<JsonWebStructure> innermostFirst) {
+        List<JsonWebStructure> copy = new ArrayList<>(innermostFirst);
+        Collections.reverse(copy);
+        return Collections.unmodifiableList(copy);
     }
 
     private static boolean isCompactSerialization(String s) {
@@ -212,7 +219,7 @@ public class JwtConsumer {
 
         for (int i = layers.size() - 1; i >= 0; i--) {
             JsonWebStructure jose = layers.get(i);
-            List<JsonWebStructure> outer = Collections.unmodifiableList(new ArrayList<>(layers.subList(i + 1, layers.size())));
+            List<JsonWebStructure> outer = outermostFirst(layers.subList(i + 1, layers.size()));
             if (jose instanceof JsonWebSignature) {
                 verify((JsonWebSignature) jose, outer, jwtContext);
             } else if (jose instanceof JsonWebEncryption) {

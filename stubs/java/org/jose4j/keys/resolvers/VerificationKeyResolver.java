@@ -1,5 +1,6 @@
 // Stand-in for the org.jose4j VerificationKeyResolver interface that the JOSE4j bindings call: picks the key that
-// verifies a JWS; nestingContext holds the enclosing JOSE layers, innermost first.
+// verifies a JWS; nestingContext holds the enclosing JOSE layers, outermost
+// first (empty when it is not nested).
 package org.jose4j.keys.resolvers;
 
 import java.security.Key;
