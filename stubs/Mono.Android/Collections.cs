@@ -124,6 +124,10 @@ namespace Android.Runtime {
 			return r;
 		}
 
+		// Where Java takes a Collection or List, a managed array becomes a java.util.ArrayList
+		// (JavaConvert alone would make it a Java array).
+		internal static IntPtr ToLocalCollection (IEnumerable items) => items is Array a ? Copy (a, "java/util/ArrayList") : JavaConvert.ToLocalJniHandle (items);
+
 		internal bool Call (string member, object item)
 		{
 			var h = JavaConvert.ToLocalJniHandle (item);
@@ -170,7 +174,7 @@ namespace Android.Runtime {
 		public JavaCollection (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaCollection<T> (handle, transfer);
-		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JavaConvert.ToLocalJniHandle (items);
+		public static IntPtr ToLocalJniHandle (ICollection<T> items) => ToLocalCollection (items);
 
 		public void Add (T item) => Call ("add.(Ljava/lang/Object;)Z", item);
 		public bool Contains (T item) => Call ("contains.(Ljava/lang/Object;)Z", item);
@@ -192,7 +196,7 @@ namespace Android.Runtime {
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		public static new IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaList (handle, transfer);
-		public static IntPtr ToLocalJniHandle (IList items) => JavaConvert.ToLocalJniHandle (items);
+		public static IntPtr ToLocalJniHandle (IList items) => ToLocalCollection (items);
 
 		internal object Get (int index, Type type)
 		{
@@ -246,7 +250,7 @@ namespace Android.Runtime {
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaList<T> (handle, transfer);
-		public static IntPtr ToLocalJniHandle (IList<T> items) => JavaConvert.ToLocalJniHandle (items);
+		public static IntPtr ToLocalJniHandle (IList<T> items) => ToLocalCollection (items);
 
 		public T this [int index] { get => (T) Get (index, typeof (T)); set => Set (index, value, "set.(ILjava/lang/Object;)Ljava/lang/Object;"); }
 		public int IndexOf (T item) => Find (item);

@@ -12,16 +12,26 @@ namespace Java.Lang {
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public override JniPeerMembers JniPeerMembers => _members;
 
+		static readonly JniPeerMembers loader = new XAPeerMembers ("java/lang/ClassLoader", typeof (Class));
+
+		// Called from .NET there is no Java caller whose loader forName(String) could use, so the
+		// application's own loader (the one that holds stubs.jar) is named, as the host's is.
 		public static unsafe Class ForName (string className)
 		{
 			var s = JNIEnv.NewString (className);
+			var l = loader.StaticMethods.InvokeObjectMethod ("getSystemClassLoader.()Ljava/lang/ClassLoader;", null).Handle;
 			try {
-				var a = new JniArgumentValue (s);
-				return GetObject<Class> (_members.StaticMethods.InvokeObjectMethod ("forName.(Ljava/lang/String;)Ljava/lang/Class;", &a).Handle, JniHandleOwnership.TransferLocalRef);
+				var a = stackalloc JniArgumentValue [3];
+				a [0] = new JniArgumentValue (s);
+				a [1] = new JniArgumentValue (true);
+				a [2] = new JniArgumentValue (l);
+				return GetObject<Class> (_members.StaticMethods.InvokeObjectMethod ("forName.(Ljava/lang/String;ZLjava/lang/ClassLoader;)Ljava/lang/Class;", a).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (s);
+				JNIEnv.DeleteLocalRef (l);
 			}
 		}
+
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
@@ -68,6 +78,26 @@ namespace Java.IO {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/io/Writer", typeof (Writer));
 		public Writer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public override JniPeerMembers JniPeerMembers => _members;
+	}
+
+	[Register ("java/io/ByteArrayInputStream", DoNotGenerateAcw = true)]
+	public class ByteArrayInputStream : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/io/ByteArrayInputStream", typeof (ByteArrayInputStream));
+		public ByteArrayInputStream (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		public unsafe ByteArrayInputStream (byte [] buf) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			var b = JNIEnv.NewArray (buf);
+			try {
+				var a = new JniArgumentValue (b);
+				var r = _members.InstanceMethods.StartCreateInstance ("([B)V", GetType (), &a);
+				SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("([B)V", this, &a);
+			} finally {
+				JNIEnv.DeleteLocalRef (b);
+			}
+		}
 	}
 
 	[Register ("java/io/Reader", DoNotGenerateAcw = true)]
@@ -187,11 +217,16 @@ namespace Java.Security.Interfaces {
 	[Register ("java/security/interfaces/RSAPrivateKey", "", "Java.Security.Interfaces.IRSAPrivateKeyInvoker")]
 	public interface IRSAPrivateKey : Java.Security.IPrivateKey {}
 
+	[Register ("java/security/interfaces/ECKey", "", "Java.Security.Interfaces.IECKeyInvoker")]
+	public interface IECKey : IJavaObject {
+		Java.Security.Spec.ECParameterSpec Params { get; }
+	}
+
 	[Register ("java/security/interfaces/ECPublicKey", "", "Java.Security.Interfaces.IECPublicKeyInvoker")]
-	public interface IECPublicKey : Java.Security.IPublicKey {}
+	public interface IECPublicKey : IECKey, Java.Security.IPublicKey {}
 
 	[Register ("java/security/interfaces/ECPrivateKey", "", "Java.Security.Interfaces.IECPrivateKeyInvoker")]
-	public interface IECPrivateKey : Java.Security.IPrivateKey {}
+	public interface IECPrivateKey : IECKey, Java.Security.IPrivateKey {}
 
 	[Register ("java/security/interfaces/RSAPublicKey", DoNotGenerateAcw = true)]
 	internal sealed class IRSAPublicKeyInvoker : Java.Security.IPublicKeyInvoker, IRSAPublicKey {
@@ -203,14 +238,24 @@ namespace Java.Security.Interfaces {
 		public IRSAPrivateKeyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 
+	[Register ("java/security/interfaces/ECKey", DoNotGenerateAcw = true)]
+	internal sealed class IECKeyInvoker : Java.Lang.Object, IECKey {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/interfaces/ECKey", typeof (IECKeyInvoker), true);
+		public IECKeyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public Java.Security.Spec.ECParameterSpec Params => GetParams (this);
+		internal static unsafe Java.Security.Spec.ECParameterSpec GetParams (IJavaPeerable self) => GetObject<Java.Security.Spec.ECParameterSpec> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getParams.()Ljava/security/spec/ECParameterSpec;", self, null).Handle, JniHandleOwnership.TransferLocalRef);
+	}
+
 	[Register ("java/security/interfaces/ECPublicKey", DoNotGenerateAcw = true)]
 	internal sealed class IECPublicKeyInvoker : Java.Security.IPublicKeyInvoker, IECPublicKey {
 		public IECPublicKeyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public Java.Security.Spec.ECParameterSpec Params => IECKeyInvoker.GetParams (this);
 	}
 
 	[Register ("java/security/interfaces/ECPrivateKey", DoNotGenerateAcw = true)]
 	internal sealed class IECPrivateKeyInvoker : Java.Security.IPrivateKeyInvoker, IECPrivateKey {
 		public IECPrivateKeyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public Java.Security.Spec.ECParameterSpec Params => IECKeyInvoker.GetParams (this);
 	}
 }
 
@@ -253,6 +298,35 @@ namespace Java.Security.Cert {
 		public override JniPeerMembers JniPeerMembers => _members;
 	}
 
+	[Register ("java/security/cert/CertificateFactory", DoNotGenerateAcw = true)]
+	public class CertificateFactory : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/cert/CertificateFactory", typeof (CertificateFactory));
+		public CertificateFactory (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		public static unsafe CertificateFactory GetInstance (string type)
+		{
+			var s = JNIEnv.NewString (type);
+			try {
+				var a = new JniArgumentValue (s);
+				return GetObject<CertificateFactory> (_members.StaticMethods.InvokeObjectMethod ("getInstance.(Ljava/lang/String;)Ljava/security/cert/CertificateFactory;", &a).Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (s);
+			}
+		}
+
+		// The platform binding maps java.io.InputStream to System.IO.Stream; here the stream is
+		// read whole and handed to Java as a java.io.ByteArrayInputStream.
+		public unsafe Certificate GenerateCertificate (System.IO.Stream inStream)
+		{
+			var bytes = new System.IO.MemoryStream ();
+			inStream.CopyTo (bytes);
+			using var input = new Java.IO.ByteArrayInputStream (bytes.ToArray ());
+			var a = new JniArgumentValue (input.Handle);
+			return GetObject<Certificate> (_members.InstanceMethods.InvokeVirtualObjectMethod ("generateCertificate.(Ljava/io/InputStream;)Ljava/security/cert/Certificate;", this, &a).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
 	[Register ("java/security/cert/X509Certificate", DoNotGenerateAcw = true)]
 	internal sealed class X509CertificateInvoker : X509Certificate {
 		public X509CertificateInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
@@ -265,6 +339,17 @@ namespace Javax.Crypto {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("javax/crypto/Mac", typeof (Mac));
 		public Mac (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public override JniPeerMembers JniPeerMembers => _members;
+
+		public unsafe byte [] DoFinal (byte [] input)
+		{
+			var a = JNIEnv.NewArray (input);
+			try {
+				var v = new JniArgumentValue (a);
+				return (byte []) JNIEnv.GetArray (_members.InstanceMethods.InvokeVirtualObjectMethod ("doFinal.([B)[B", this, &v).Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				JNIEnv.DeleteLocalRef (a);
+			}
+		}
 	}
 
 	[Register ("javax/crypto/Cipher", DoNotGenerateAcw = true)]
