@@ -7,17 +7,13 @@ using Java.Interop;
 
 namespace Android.Runtime {
 	public static unsafe class JNIEnv {
-		public static IntPtr Handle => Jvm.Env;
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => Jni.NewGlobalRef (jobject);
 		public static void DeleteGlobalRef (IntPtr jobject) => Jni.DeleteGlobalRef (jobject);
 		public static void DeleteLocalRef (IntPtr jobject) => Jni.DeleteLocalRef (jobject);
-		public static IntPtr NewLocalRef (IntPtr jobject) => Jni.NewLocalRef (jobject);
 		public static IntPtr GetObjectClass (IntPtr jobject) => Jni.GetObjectClass (jobject);
 		public static bool IsInstanceOf (IntPtr jobject, IntPtr jclass) => Jni.IsInstanceOf (jobject, jclass);
-		public static IntPtr FindClass (string classname) => Jni.FindClass (classname.Replace ('.', '/'));
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Jni.GetMethodID (kls, name, signature);
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => Jni.GetStaticMethodID (kls, name, signature);
 
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Jni.CallObject (jobject, jmethod, parms);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Jni.CallObject (jobject, jmethod, null);
@@ -129,7 +125,6 @@ namespace Android.Runtime {
 			}
 		}
 
-		public static T [] GetArray<T> (IntPtr array_ptr) => (T []) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 
 		// Java array -> managed array.
 		public static void CopyArray (IntPtr src, byte [] dest) => CopyArray (src, dest, typeof (byte));

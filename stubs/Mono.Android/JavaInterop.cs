@@ -135,20 +135,11 @@ namespace Java.Interop {
 		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Jni.CallBoolean (Self (self), Id (encodedMember), A (parameters));
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Jni.CallInt (Self (self), Id (encodedMember), A (parameters));
 		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Jni.CallLong (Self (self), Id (encodedMember), A (parameters));
-		public sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Jni.CallByte (Self (self), Id (encodedMember), A (parameters));
 		public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Jni.CallDouble (Self (self), Id (encodedMember), A (parameters));
 
 		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => InvokeVirtualObjectMethod (encodedMember, self, parameters);
 		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => InvokeVirtualVoidMethod (encodedMember, self, parameters);
 		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => InvokeVirtualBooleanMethod (encodedMember, self, parameters);
-		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => InvokeVirtualInt32Method (encodedMember, self, parameters);
-		public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => InvokeVirtualInt64Method (encodedMember, self, parameters);
-
-		public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => L (Jni.CallNonvirtualObject (Self (self), m.Class, Id (encodedMember), A (parameters)));
-		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Jni.CallNonvirtualVoid (Self (self), m.Class, Id (encodedMember), A (parameters));
-		public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Jni.CallNonvirtualBoolean (Self (self), m.Class, Id (encodedMember), A (parameters));
-		public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Jni.CallNonvirtualInt (Self (self), m.Class, Id (encodedMember), A (parameters));
-		public long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Jni.CallNonvirtualLong (Self (self), m.Class, Id (encodedMember), A (parameters));
 	}
 
 	public sealed unsafe class JniStaticMethods {
@@ -162,7 +153,6 @@ namespace Java.Interop {
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Jni.CallStaticVoid (m.Class, Id (encodedMember), A (parameters));
 		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => Jni.CallStaticBoolean (m.Class, Id (encodedMember), A (parameters));
 		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => Jni.CallStaticInt (m.Class, Id (encodedMember), A (parameters));
-		public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => Jni.CallStaticLong (m.Class, Id (encodedMember), A (parameters));
 		public sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) => Jni.CallStaticByte (m.Class, Id (encodedMember), A (parameters));
 	}
 
@@ -179,13 +169,11 @@ namespace Java.Interop {
 		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => Get<byte> (encodedMember, self, 1) != 0;
 		public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) => Get<sbyte> (encodedMember, self, 2);
 		public int GetInt32Value (string encodedMember, IJavaPeerable self) => Get<int> (encodedMember, self, 5);
-		public long GetInt64Value (string encodedMember, IJavaPeerable self) => Get<long> (encodedMember, self, 6);
 
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, 0, value.Handle);
 		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, 1, (byte) (value ? 1 : 0));
 		public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) => Set (encodedMember, self, 2, value);
 		public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, 5, value);
-		public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, 6, value);
 	}
 
 	public sealed class JniStaticFields {
@@ -198,11 +186,9 @@ namespace Java.Interop {
 		public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference (Get<IntPtr> (encodedMember, 0));
 		public bool GetBooleanValue (string encodedMember) => Get<byte> (encodedMember, 1) != 0;
 		public int GetInt32Value (string encodedMember) => Get<int> (encodedMember, 5);
-		public long GetInt64Value (string encodedMember) => Get<long> (encodedMember, 6);
 
 		public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, 0, value.Handle);
 		public void SetValue (string encodedMember, bool value) => Set (encodedMember, 1, (byte) (value ? 1 : 0));
 		public void SetValue (string encodedMember, int value) => Set (encodedMember, 5, value);
-		public void SetValue (string encodedMember, long value) => Set (encodedMember, 6, value);
 	}
 }

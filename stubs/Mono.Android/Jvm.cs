@@ -134,7 +134,6 @@ namespace Android.Runtime {
 		}
 
 		public static IntPtr GetSuperclass (IntPtr c) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Jvm.Fn (10)) (E, c);
-		public static bool IsAssignableFrom (IntPtr a, IntPtr b) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) Jvm.Fn (11)) (E, a, b) != 0;
 		public static int Throw (IntPtr t) => ((delegate* unmanaged<IntPtr, IntPtr, int>) Jvm.Fn (13)) (E, t);
 		public static int ThrowNew (IntPtr c, string msg)
 		{
@@ -175,23 +174,17 @@ namespace Android.Runtime {
 		// float, double, void.
 		public static IntPtr CallObject (IntPtr o, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Jvm.Fn (36)) (E, o, m, a); Check (); return r; }
 		public static bool CallBoolean (IntPtr o, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, byte>) Jvm.Fn (39)) (E, o, m, a); Check (); return r != 0; }
-		public static sbyte CallByte (IntPtr o, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, sbyte>) Jvm.Fn (42)) (E, o, m, a); Check (); return r; }
 		public static int CallInt (IntPtr o, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, int>) Jvm.Fn (51)) (E, o, m, a); Check (); return r; }
 		public static long CallLong (IntPtr o, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, long>) Jvm.Fn (54)) (E, o, m, a); Check (); return r; }
 		public static double CallDouble (IntPtr o, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, double>) Jvm.Fn (60)) (E, o, m, a); Check (); return r; }
 		public static void CallVoid (IntPtr o, IntPtr m, JValue* a) { ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) Jvm.Fn (63)) (E, o, m, a); Check (); }
 
-		public static IntPtr CallNonvirtualObject (IntPtr o, IntPtr c, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Jvm.Fn (66)) (E, o, c, m, a); Check (); return r; }
-		public static bool CallNonvirtualBoolean (IntPtr o, IntPtr c, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, byte>) Jvm.Fn (69)) (E, o, c, m, a); Check (); return r != 0; }
-		public static int CallNonvirtualInt (IntPtr o, IntPtr c, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, int>) Jvm.Fn (81)) (E, o, c, m, a); Check (); return r; }
-		public static long CallNonvirtualLong (IntPtr o, IntPtr c, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, long>) Jvm.Fn (84)) (E, o, c, m, a); Check (); return r; }
 		public static void CallNonvirtualVoid (IntPtr o, IntPtr c, IntPtr m, JValue* a) { ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, void>) Jvm.Fn (93)) (E, o, c, m, a); Check (); }
 
 		public static IntPtr CallStaticObject (IntPtr c, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Jvm.Fn (116)) (E, c, m, a); Check (); return r; }
 		public static bool CallStaticBoolean (IntPtr c, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, byte>) Jvm.Fn (119)) (E, c, m, a); Check (); return r != 0; }
 		public static sbyte CallStaticByte (IntPtr c, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, sbyte>) Jvm.Fn (122)) (E, c, m, a); Check (); return r; }
 		public static int CallStaticInt (IntPtr c, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, int>) Jvm.Fn (131)) (E, c, m, a); Check (); return r; }
-		public static long CallStaticLong (IntPtr c, IntPtr m, JValue* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, long>) Jvm.Fn (134)) (E, c, m, a); Check (); return r; }
 		public static void CallStaticVoid (IntPtr c, IntPtr m, JValue* a) { ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) Jvm.Fn (143)) (E, c, m, a); Check (); }
 
 		// Fields: instance getters start at 95 (Object) and setters at 104; statics at 145 / 154.
