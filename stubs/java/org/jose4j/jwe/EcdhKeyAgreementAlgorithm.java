@@ -4,16 +4,12 @@
 // The ephemeral public key travels as a JWK in the "epk" header.
 package org.jose4j.jwe;
 
-import java.math.BigInteger;
 import java.security.GeneralSecurityException;
 import java.security.Key;
 import java.security.KeyPair;
 import java.security.interfaces.ECKey;
 import java.security.interfaces.ECPrivateKey;
 import java.security.interfaces.ECPublicKey;
-import java.security.spec.ECParameterSpec;
-import java.util.LinkedHashMap;
-import java.util.Map;
 import javax.crypto.KeyAgreement;
 import javax.crypto.spec.SecretKeySpec;
 import org.jose4j.jca.ProviderContext;
@@ -21,9 +17,10 @@ import org.jose4j.jwa.AlgorithmAvailability;
 import org.jose4j.jwa.AlgorithmInfo;
 import org.jose4j.jwa.CryptoPrimitive;
 import org.jose4j.jwe.kdf.KdfUtil;
+import org.jose4j.jwk.EllipticCurveJsonWebKey;
+import org.jose4j.jwk.PublicJsonWebKey;
 import org.jose4j.jwx.HeaderParameterNames;
 import org.jose4j.jwx.Headers;
-import org.jose4j.keys.BigEndianBigInteger;
 import org.jose4j.keys.EcKeyUtil;
 import org.jose4j.keys.EllipticCurves;
 import org.jose4j.keys.KeyPersuasion;
@@ -60,7 +57,7 @@ public class EcdhKeyAgreementAlgorithm extends AlgorithmInfo implements KeyManag
         ProviderContext.Context general = JweHelp.context(providerContext, false);
         EcKeyUtil ecKeyUtil = new EcKeyUtil(general.getKeyPairGeneratorProvider(), JweHelp.secureRandom(providerContext));
         KeyPair ephemeral = ecKeyUtil.generateKeyPair(receiverKey.getParams());
-        headers.setObjectHeaderValue(HeaderParameterNames.EPHEMERAL_PUBLIC_KEY, toJwk((ECPublicKey) ephemeral.getPublic()));
+        headers.setJwkHeaderValue(HeaderParameterNames.EPHEMERAL_PUBLIC_KEY, PublicJsonWebKey.Factory.newPublicJwk(ephemeral.getPublic()));
         KeyAgreement keyAgreement = keyAgreement(ephemeral.getPrivate(), general.getKeyAgreementProvider());
         byte[] z = agree(keyAgreement, receiverKey);
         byte[] cek = kdf(z, cekDesc, headers, general);
@@ -82,8 +79,11 @@ public class EcdhKeyAgreementAlgorithm extends AlgorithmInfo implements KeyManag
             throw new JoseException("An empty JWE Encrypted Key is expected with " + getAlgorithmIdentifier() + ".");
         }
         ProviderContext.Context general = JweHelp.context(providerContext, false);
-        ECPublicKey epk = fromJwk(headers.getObjectHeaderValue(HeaderParameterNames.EPHEMERAL_PUBLIC_KEY),
-                general.getKeyFactoryProvider());
+        PublicJsonWebKey jwk = headers.getPublicJwkHeaderValue(HeaderParameterNames.EPHEMERAL_PUBLIC_KEY, general.getKeyFactoryProvider());
+        if (!(jwk instanceof EllipticCurveJsonWebKey)) {
+            throw new JoseException("The \"" + HeaderParameterNames.EPHEMERAL_PUBLIC_KEY + "\" header parameter must be an EC JWK.");
+        }
+        ECPublicKey epk = (ECPublicKey) jwk.getPublicKey();
         byte[] z = agree(cryptoPrimitive.getKeyAgreement(), epk);
         return new SecretKeySpec(kdf(z, cekDesc, headers, general), cekDesc.getContentEncryptionKeyAlgorithm());
     }
@@ -120,39 +120,6 @@ public class EcdhKeyAgreementAlgorithm extends AlgorithmInfo implements KeyManag
     }
 
     // {"kty":"EC","crv":..,"x":..,"y":..} (RFC 7518 §6.2.1), coordinates padded to the curve's size.
-    private static Map<String, Object> toJwk(ECPublicKey key) throws JoseException {
-        ECParameterSpec spec = key.getParams();
-        String crv = EllipticCurves.getName(spec);
-        if (crv == null) {
-            throw new InvalidKeyException("Unsupported elliptic curve for a JWK.");
-        }
-        int length = EllipticCurves.coordinateLength(spec);
-        Map<String, Object> jwk = new LinkedHashMap<>();
-        jwk.put("kty", EcKeyUtil.EC);
-        jwk.put("crv", crv);
-        jwk.put("x", BigEndianBigInteger.toBase64Url(key.getW().getAffineX(), length));
-        jwk.put("y", BigEndianBigInteger.toBase64Url(key.getW().getAffineY(), length));
-        return jwk;
-    }
-
-    private static ECPublicKey fromJwk(Object value, String provider) throws JoseException {
-        if (!(value instanceof Map)) {
-            throw new JoseException("The \"" + HeaderParameterNames.EPHEMERAL_PUBLIC_KEY + "\" header parameter must be a JWK object.");
-        }
-        Map<?, ?> jwk = (Map<?, ?>) value;
-        if (!EcKeyUtil.EC.equals(jwk.get("kty"))) {
-            throw new JoseException("The ephemeral public key must be an EC JWK but its kty is " + jwk.get("kty"));
-        }
-        ECParameterSpec spec = jwk.get("crv") instanceof String ? EllipticCurves.getSpec((String) jwk.get("crv")) : null;
-        if (spec == null || !(jwk.get("x") instanceof String) || !(jwk.get("y") instanceof String)) {
-            throw new JoseException("The ephemeral public key JWK has an unknown curve or lacks x/y: " + jwk);
-        }
-        BigInteger x = BigEndianBigInteger.fromBase64Url((String) jwk.get("x"));
-        BigInteger y = BigEndianBigInteger.fromBase64Url((String) jwk.get("y"));
-        // publicKey checks that the point lies on the curve (invalid curve attacks).
-        return new EcKeyUtil(provider, null).publicKey(x, y, spec);
-    }
-
     public void validateEncryptionKey(Key managementKey, ContentEncryptionAlgorithm contentEncryptionAlg) throws InvalidKeyException {
         checkKey(managementKey, ECPublicKey.class);
     }
